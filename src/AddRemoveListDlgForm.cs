@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using REPORTERINTERFACESLib;
 
 namespace AddRemoveListDlgNS
 {
