@@ -42,10 +42,12 @@ namespace AddRemoveListDlgTests
 
 		private void StepsForm_Shown( object sender, EventArgs e )
 		{
-			// A failure left in the message loop would open an error window and hang the run.
+			// A failure left in the message loop would open an error window, and a dialog left open
+			// would wait for a user: either hangs the run.
 			try
 			{
 				m_Steps( this );
+				Assert.NotEqual( DialogResult.None, DialogResult );
 			}
 			catch ( Exception failure )
 			{
