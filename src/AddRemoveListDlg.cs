@@ -28,9 +28,9 @@ namespace AddRemoveListDlgNS
         public void ShowDialog( string attributeName, out DialogResult dialogResult )
         {
             // build the title with the attribute name
-            System.String strmgrCmdCaption = m_ResourceManager.GetString( "FormCaption" );
+            System.String captionFormat = m_ResourceManager.GetString( "FormCaption" );
             // FormCaption is a format string whose {0} takes the attribute name.
-            m_MainForm.Text = System.String.Format( strmgrCmdCaption, attributeName );
+            m_MainForm.Text = System.String.Format( captionFormat, attributeName );
 
             // show the form
             dialogResult = m_MainForm.ShowDialog();
