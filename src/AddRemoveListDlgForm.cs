@@ -97,9 +97,8 @@ namespace AddRemoveListDlgNS
 			{
 				itemListCopy.Add(iter.Current);
 			}
-			int itemListCount = itemListCopy.Count;
-			
-			for (int i = 0; i < itemListCount; i++)
+
+			for (int i = 0; i < itemListCopy.Count; i++)
 			{
 				// Items are removed by reference, so the order of the copy does not matter.
 				listViewItems.Items.Remove((System.Windows.Forms.ListViewItem)(itemListCopy[i]));
