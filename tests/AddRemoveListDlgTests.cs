@@ -8,7 +8,7 @@ using Xunit;
 namespace AddRemoveListDlgTests
 {
 	/// <summary>
-	/// The form extended as a caller would (J8): it reaches its controls through GetButtonPanel
+	/// The form extended as a caller would: it reaches its controls through GetButtonPanel
 	/// and GetListViewItems, and runs a test's steps once it is shown.
 	/// </summary>
 	public class StepsForm : AddRemoveListDlgForm
